@@ -193,16 +193,13 @@ using ProtoBuf.Meta;
         public int _MaxLevel;
         /// <summary>
         /// Not a ProtoMember; only _MaxLevel is serialised, so anything written here persists as
-        /// the already reduced number.
+        /// the number given.
         /// </summary>
         public int MaxLevel
         {
             get { return _MaxLevel; }
-            // The setter stores value - 1 while the getter returns the stored field unchanged, so
-            // reading back a written value gives one less: setting 80 reads back as 79.
-            // Deserialisation writes _MaxLevel directly (tag 16), so loaded data is never shifted.
-            // Only assignments through this property subtract one.
-            set { _MaxLevel = value - 1; }
+            // Stores the value as given; deserialisation writes _MaxLevel directly (tag 16).
+            set { _MaxLevel = value; }
         }
         /// <summary>
         /// 强化经验系数
