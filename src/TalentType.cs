@@ -1,0 +1,10 @@
+using ProtoBuf;
+
+    /// <summary>
+    /// Type of GameInfo.Talent entries. It names no members, so protobuf-net skips
+    /// the fields of its data when loading.
+    /// </summary>
+    [ProtoContract]
+    public class TalentType
+    {
+    }
