@@ -177,6 +177,7 @@ using ProtoBuf.Meta;
         /// 必定阵营
         /// </summary>
         [ProtoMember(14)]
+        [System.ComponentModel.DefaultValue(ZhenYingType.wei)]
         public ZhenYingType ZhengYing = ZhenYingType.wei;
 
         /// <summary>
@@ -216,6 +217,7 @@ using ProtoBuf.Meta;
         /// 兵种
         /// </summary>
         [ProtoMember(19)]
+        [System.ComponentModel.DefaultValue(1)]
         public int ArmsID = 1;
 
         /// <summary>

@@ -99,6 +99,27 @@ public class GameInfoTests
     }
 
     [Fact]
+    public void ZeroInInitializedFieldsSurvivesARoundTrip()
+    {
+        var info = new GameInfo
+        {
+            CardAllInfo = new Dictionary<int, CardOrgAttr>
+            {
+                { 1, new CardOrgAttr { ID = 1, ArmsID = 0, ZhengYing = ZhenYingType.All } },
+            },
+            DailyTask = new Dictionary<int, cTask> { { 1, new cTask { Name = "x", QuickGold = 0 } } },
+            LiLianAttrAddPercent = 0f,
+        };
+
+        GameInfo loaded = RoundTrip(info);
+
+        Assert.Equal(0, loaded.CardAllInfo[1].ArmsID);
+        Assert.Equal(ZhenYingType.All, loaded.CardAllInfo[1].ZhengYing);
+        Assert.Equal(0, loaded.DailyTask[1].QuickGold);
+        Assert.Equal(0f, loaded.LiLianAttrAddPercent);
+    }
+
+    [Fact]
     public void UnmappedGameInfoFieldsAreNotWritten()
     {
         var info = new GameInfo

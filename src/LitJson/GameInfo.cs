@@ -578,6 +578,7 @@ public class GameInfo
     /// construction, a payload value replaces it.
     /// </summary>
     [ProtoMember(235)]
+    [System.ComponentModel.DefaultValue(0.6f)]
     public float LiLianAttrAddPercent = 0.6f;
     [ProtoMember(301)]
     public Dictionary<string, string> ZhaomuDesc = new Dictionary<string, string>();
@@ -631,6 +632,7 @@ public class cTask
     /// Defaults to 5 when the payload omits field 7.
     /// </summary>
     [ProtoMember(7)]
+    [System.ComponentModel.DefaultValue(5)]
     public int QuickGold = 5;
 }
 
