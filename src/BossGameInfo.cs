@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Reflection.Emit;
-using System.Diagnostics.CodeAnalysis;
 using ProtoBuf;
 
 public enum DebugLevel
@@ -467,35 +464,4 @@ public class StageBossInfo
     public int maxExp;//最大挑战获得经验
     [ProtoMember(9)]
     public int challengeNum;//指定关卡挑战次数
-}
-
-namespace LitJson
-{
-    internal enum Condition
-    {
-        InArray,
-        InObject,
-        NotAProperty,
-        Property,
-        Value,
-    }
-
-    internal delegate void ExporterFunc(object obj, JsonWriter writer);
-    public delegate void ExporterFunc<T>(T obj, JsonWriter writer);
-
-    internal delegate object ImporterFunc(object input);
-    public delegate TValue ImporterFunc<TJson, TValue>(TJson input);
-
-    /// <summary>
-    /// This is a struct, so it is copied on assignment and a copy can be changed without affecting
-    /// the original. IsField tells whether Info refers to a field or to a property.
-    /// </summary>
-    internal struct PropertyMetadata
-    {
-        public MemberInfo Info;
-        public bool IsField;
-        public Type Type;
-    }
-
-    public delegate IJsonWrapper WrapperFactory();
 }
